@@ -281,9 +281,10 @@ namespace TCP_CLIENT_VB2010
             // There is one slot per word to write. A count of 3 with the two lines "5" and "7"
             // sends {"5", "7", 0}. Lines beyond the count are ignored.
             object[] WriteData = new object[(int)Math.Round(Conversion.Val(txtWriteCnt.Text) - 1d) + 1];
-            // Values are taken one per line. Only CR+LF splits them, which is what a multiline
-            // TextBox produces when Enter is pressed.
-            Temp = Strings.Split(txtWrite.Text, "\r\n");
+            // Values are taken one per line. Only the platform's line break splits them (CR+LF on
+            // Windows, LF under Mono on Linux), which is what a multiline TextBox produces when Enter
+            // is pressed.
+            Temp = Strings.Split(txtWrite.Text, Environment.NewLine);
             for (i = 0; i <= (short)Information.UBound(WriteData, 1); i++)
             {
                 if (i > (short)Information.UBound(Temp, 1))
@@ -316,7 +317,7 @@ namespace TCP_CLIENT_VB2010
             short i, s;
             string[] Temp;
             object[] WriteData = new object[(int)Math.Round(Conversion.Val(txtWriteCnt2.Text) - 1d) + 1];
-            Temp = Strings.Split(txtWrite2.Text, "\r\n");
+            Temp = Strings.Split(txtWrite2.Text, Environment.NewLine);
             for (i = 0; i <= (short)Information.UBound(WriteData, 1); i++)
             {
                 if (i > (short)Information.UBound(Temp, 1))
