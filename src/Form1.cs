@@ -386,7 +386,8 @@ namespace TCP_CLIENT_VB2010
         private void Timer1_Tick(object sender, EventArgs e)
         {
             // The timer is stopped while a cycle runs so that a slow read/write cannot queue
-            // further ticks on the UI thread. It is started again only at the end.
+            // further ticks on the UI thread. It is started again at the end, unless the read or the
+            // write stopped the loop by putting the button text back.
             Timer1.Enabled = false;
             uint iStart = timeGetTime();
             // Taking this early return leaves the timer disabled, so the loop ends here.
@@ -405,7 +406,7 @@ namespace TCP_CLIENT_VB2010
             // still gives the right difference when timeGetTime wraps past its maximum, e.g. 5 -
             // 4294967291 = 10.
             txtScanPrd.Text = Conversions.ToString(timeGetTime() - iStart) + "ms";
-            Timer1.Enabled = true;
+            Timer1.Enabled = butScan.Text != "Cycle R/W";
         }
 
         /// <summary>
@@ -426,7 +427,7 @@ namespace TCP_CLIENT_VB2010
             ScanCount2 += 1L;
             txtScanCnt2.Text = Conversions.ToString(ScanCount2);
             txtScanPrd2.Text = Conversions.ToString(timeGetTime() - iStart) + "ms";
-            Timer2.Enabled = true;
+            Timer2.Enabled = butScan2.Text != "Cycle R/W";
         }
 
         private void butBitTest_Click(object sender, EventArgs e)
