@@ -142,7 +142,9 @@ namespace TCP_CLIENT_VB2010.Tests
         public void CmdWriteThenCmdReadGivesTheValuesBack()
         {
             Link(StartPlc("127.0.0.1"));
-            Write("DR", "INT16", "100", "2", "5", "-7");
+            Write("DR", "INT16", "100", "3", "9", "9", "9");
+            // Count 3 with two lines: the form pads the third word with 0.
+            Write("DR", "INT16", "100", "3", "5", "-7");
             Assert.Equal("0", Form.txtReWrite.Text);
             Assert.Equal(new[] { "5", "-7", "0" }, Read("DR", "INT16", "100", "3"));
             Assert.Equal("0", Form.txtReRead.Text);
