@@ -265,7 +265,7 @@ namespace FinsTcp
             var se = e as SocketException;
             if (se != null && (se.SocketErrorCode == SocketError.TimedOut || se.SocketErrorCode == SocketError.WouldBlock))
                 return ErrTimeout;
-            return e is FormatException ? ErrValue : ErrSocket;
+            return ErrSocket;
         }
 
         // A FINS/TCP frame: "FINS", the length of what follows, the command, the error code, then data.
