@@ -92,7 +92,12 @@ namespace TCP_CLIENT_VB2010.Tests
             Form.txtReadAdd.Text = address;
             Form.txtReadCnt.Text = count;
             Press(Form.butRead);
-            return Form.lstRead.Items.Cast<object>().Select(item => item.ToString()).ToArray();
+            return Entries(Form.lstRead);
+        }
+
+        private static string[] Entries(ListBox list)
+        {
+            return list.Items.Cast<object>().Select(item => item.ToString()).ToArray();
         }
 
         /// <summary>
@@ -199,8 +204,8 @@ namespace TCP_CLIENT_VB2010.Tests
             Press(Form.butScan);
             Press(Form.butScan2);
             // The left panel writes and reads at 100 of DR, the right one at 50, each on its own PLC.
-            Assert.Equal(new[] { "11", "0", "0", "0", "0" }, Form.lstRead.Items.Cast<object>().Select(item => item.ToString()));
-            Assert.Equal(new[] { "22", "0", "0", "0", "0" }, Form.lstRead2.Items.Cast<object>().Select(item => item.ToString()));
+            Assert.Equal(new[] { "11", "0", "0", "0", "0" }, Entries(Form.lstRead));
+            Assert.Equal(new[] { "22", "0", "0", "0", "0" }, Entries(Form.lstRead2));
             Assert.Equal(new[] { "0" }, Read("DR", "INT16", "50", "1"));
             Press(Form.butBitSet2);
             Press(Form.butBitTest2);
