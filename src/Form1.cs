@@ -211,10 +211,10 @@ namespace TCP_CLIENT_VB2010
         private void butRead_Click(object sender, EventArgs e)
         {
             short s, i;
-            // The array is sized from the count box, e.g. a count of 5 gives Val(4) + 1 = 5 slots,
-            // indices 0 to 4. It is built before the link check, so the count text is parsed even
-            // when no link exists.
-            object[] ReadData = new object[(int)Math.Round(Conversion.Val(Conversions.ToDouble(txtReadCnt.Text) - 1d)) + 1];
+            // The array is sized from the count box, e.g. a count of 5 gives Val("5") - 1 + 1 = 5
+            // slots, indices 0 to 4. It is built before the link check, so the count text is parsed
+            // even when no link exists; Val makes empty or non-numeric text 0, which gives no slots.
+            object[] ReadData = new object[(int)Math.Round(Conversion.Val(txtReadCnt.Text) - 1d) + 1];
             if (!EntLink1)
             {
                 Interaction.MsgBox("还未与PLC建立联接！");
@@ -245,7 +245,7 @@ namespace TCP_CLIENT_VB2010
         private void butRead2_Click(object sender, EventArgs e)
         {
             short s, i;
-            object[] ReadData = new object[(int)Math.Round(Conversion.Val(Conversions.ToDouble(txtReadCnt2.Text) - 1d)) + 1];
+            object[] ReadData = new object[(int)Math.Round(Conversion.Val(txtReadCnt2.Text) - 1d) + 1];
             if (!EntLink2)
             {
                 Interaction.MsgBox("还未与PLC建立联接！");

@@ -153,6 +153,8 @@ namespace TCP_CLIENT_VB2010.Tests
             Assert.Equal("0", Form.txtReWrite.Text);
             Assert.Equal(new[] { "5", "-7", "0" }, Read("DR", "INT16", "100", "3"));
             Assert.Equal("0", Form.txtReRead.Text);
+            // An empty count box reads nothing rather than ending the program.
+            Assert.Empty(Read("DR", "INT16", "100", ""));
         }
 
         [Fact]
