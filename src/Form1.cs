@@ -195,9 +195,13 @@ namespace TCP_CLIENT_VB2010
         private void butClose_Click(object sender, EventArgs e)
         {
             short s;
-            // The return code is only displayed. EntLink1 is left as it was.
+            // The return code is only displayed. The link flag is cleared and the cycle stopped, so
+            // no command goes out on the closed handle.
             s = PLC.DeLink(Handle1);
             txtReClose.Text = s.ToString();
+            EntLink1 = false;
+            Timer1.Enabled = false;
+            butScan.Text = "Cycle R/W";
         }
 
 
@@ -206,6 +210,9 @@ namespace TCP_CLIENT_VB2010
             short s;
             s = PLC.DeLink(Handle2);
             txtReClose2.Text = s.ToString();
+            EntLink2 = false;
+            Timer2.Enabled = false;
+            butScan2.Text = "Cycle R/W";
         }
 
         private void butRead_Click(object sender, EventArgs e)
