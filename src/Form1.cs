@@ -122,8 +122,8 @@ namespace TCP_CLIENT_VB2010
             // number.
             for (short i = 0; i <= 15; i++)
             {
-                cmbBit.Items.Add("Bit" + Conversions.ToString((int)i));
-                cmbBit2.Items.Add("Bit" + Conversions.ToString((int)i));
+                cmbBit.Items.Add("Bit" + Conversions.ToString(i));
+                cmbBit2.Items.Add("Bit" + Conversions.ToString(i));
             }
 
             // Index 2 selects "DR" for read and write, and index 1 selects "WR" for bit
@@ -237,8 +237,8 @@ namespace TCP_CLIENT_VB2010
             // slots are skipped, so the list can show fewer entries than the count asked for.
             for (i = 0; i <= (short)Information.UBound(ReadData, 1); i++)
             {
-                if (!Information.IsNothing(ReadData[(int)i]))
-                    lstRead.Items.Add(ReadData[(int)i]);
+                if (!Information.IsNothing(ReadData[i]))
+                    lstRead.Items.Add(ReadData[i]);
             }
             // A non-zero return stops the cyclic read/write for this controller and puts the
             // button text back, so a failing controller does not keep being polled.
@@ -265,8 +265,8 @@ namespace TCP_CLIENT_VB2010
             {
                 // This is the same empty-slot skip as the first read, written as a null
                 // comparison.
-                if ((ReadData[(int)i] != null))
-                    lstRead2.Items.Add(ReadData[(int)i]);
+                if (ReadData[i] != null)
+                    lstRead2.Items.Add(ReadData[i]);
             }
             if (s != 0)
             {
@@ -298,11 +298,11 @@ namespace TCP_CLIENT_VB2010
                 {
                     // Slots with no matching line are padded with 0 so the library always gets
                     // exactly count values.
-                    WriteData[(int)i] = 0;
+                    WriteData[i] = 0;
                 }
                 else
                 {
-                    WriteData[(int)i] = Strings.Trim(Temp[(int)i]);
+                    WriteData[i] = Strings.Trim(Temp[i]);
                 }
             }
             s = PLC.CmdWrite(Handle1, (PlcClient.PlcMemory)(cmbWriteMry.SelectedIndex + 1), (PlcClient.DataType)(cmbWriteType.SelectedIndex + 1), (ushort)Math.Round(Conversion.Val(txtWriteAdd.Text)), (ushort)Math.Round(Conversion.Val(txtWriteCnt.Text)), ref WriteData);
@@ -329,11 +329,11 @@ namespace TCP_CLIENT_VB2010
             {
                 if (i > (short)Information.UBound(Temp, 1))
                 {
-                    WriteData[(int)i] = 0;
+                    WriteData[i] = 0;
                 }
                 else
                 {
-                    WriteData[(int)i] = Strings.Trim(Temp[(int)i]);
+                    WriteData[i] = Strings.Trim(Temp[i]);
                 }
             }
             s = PLC.CmdWrite(Handle2, (PlcClient.PlcMemory)(cmbWriteMry2.SelectedIndex + 1), (PlcClient.DataType)(cmbWriteType2.SelectedIndex + 1), (ushort)Math.Round(Conversion.Val(txtWriteAdd2.Text)), (ushort)Math.Round(Conversion.Val(txtWriteCnt2.Text)), ref WriteData);
