@@ -150,7 +150,6 @@ namespace TCP_CLIENT_VB2010
         private void butLink_Click(object sender, EventArgs e)
         {
             short s;
-            string sMsg = "";
             // Port text is parsed with Val, rounded and cast to ushort, so non-numeric text
             // becomes 0. The handle is filled in by reference, and a return of 0 is the only value
             // treated as a successful link.
@@ -165,7 +164,7 @@ namespace TCP_CLIENT_VB2010
             else
             {
                 EntLink1 = false;
-                Interaction.MsgBox("PLC联接失败: " + sMsg);
+                Interaction.MsgBox("PLC联接失败: ");
             }
            
         }
@@ -173,7 +172,6 @@ namespace TCP_CLIENT_VB2010
         private void butLink2_Click(object sender, EventArgs e)
         {
             short s;
-            string sMsg = "";
             // This mirrors the first link but fills Handle2 and EntLink2, keeping the two
             // controllers independent on one shared PlcClient.
             s = (short)PLC.EntLink(Strings.Trim(txtLocalIP2.Text), (ushort)Math.Round(Conversion.Val(txtLocalPort2.Text)), Strings.Trim(txtRemoteIP2.Text), (ushort)Math.Round(Conversion.Val(txtRemotePort2.Text)), "DEMO", ref Handle2, 1000);
@@ -186,7 +184,7 @@ namespace TCP_CLIENT_VB2010
             else
             {
                 EntLink2 = false;
-                Interaction.MsgBox("PLC联接失败: " + sMsg);
+                Interaction.MsgBox("PLC联接失败: ");
             }
            
         }
