@@ -282,17 +282,17 @@ namespace TCP_CLIENT_VB2010
                 return;
             }
             short i, s;
-            string[] Temp;
+            string[] Lines;
             // There is one slot per word to write. A count of 3 with the two lines "5" and "7"
             // sends {"5", "7", 0}. Lines beyond the count are ignored.
             object[] WriteData = new object[(int)Math.Round(Conversion.Val(txtWriteCnt.Text) - 1d) + 1];
             // Values are taken one per line. Only the platform's line break splits them (CR+LF on
             // Windows, LF under Mono on Linux), which is what a multiline TextBox produces when Enter
             // is pressed.
-            Temp = Strings.Split(txtWrite.Text, Environment.NewLine);
+            Lines = Strings.Split(txtWrite.Text, Environment.NewLine);
             for (i = 0; i <= (short)Information.UBound(WriteData, 1); i++)
             {
-                if (i > (short)Information.UBound(Temp, 1))
+                if (i > (short)Information.UBound(Lines, 1))
                 {
                     // Slots with no matching line are padded with 0 so the library always gets
                     // exactly count values.
@@ -300,7 +300,7 @@ namespace TCP_CLIENT_VB2010
                 }
                 else
                 {
-                    WriteData[i] = Strings.Trim(Temp[i]);
+                    WriteData[i] = Strings.Trim(Lines[i]);
                 }
             }
             s = PLC.CmdWrite(Handle1, (PlcClient.PlcMemory)(cmbWriteMry.SelectedIndex + 1), (PlcClient.DataType)(cmbWriteType.SelectedIndex + 1), (ushort)Math.Round(Conversion.Val(txtWriteAdd.Text)), (ushort)Math.Round(Conversion.Val(txtWriteCnt.Text)), ref WriteData);
@@ -320,18 +320,18 @@ namespace TCP_CLIENT_VB2010
                 return;
             }
             short i, s;
-            string[] Temp;
+            string[] Lines;
             object[] WriteData = new object[(int)Math.Round(Conversion.Val(txtWriteCnt2.Text) - 1d) + 1];
-            Temp = Strings.Split(txtWrite2.Text, Environment.NewLine);
+            Lines = Strings.Split(txtWrite2.Text, Environment.NewLine);
             for (i = 0; i <= (short)Information.UBound(WriteData, 1); i++)
             {
-                if (i > (short)Information.UBound(Temp, 1))
+                if (i > (short)Information.UBound(Lines, 1))
                 {
                     WriteData[i] = 0;
                 }
                 else
                 {
-                    WriteData[i] = Strings.Trim(Temp[i]);
+                    WriteData[i] = Strings.Trim(Lines[i]);
                 }
             }
             s = PLC.CmdWrite(Handle2, (PlcClient.PlcMemory)(cmbWriteMry2.SelectedIndex + 1), (PlcClient.DataType)(cmbWriteType2.SelectedIndex + 1), (ushort)Math.Round(Conversion.Val(txtWriteAdd2.Text)), (ushort)Math.Round(Conversion.Val(txtWriteCnt2.Text)), ref WriteData);
