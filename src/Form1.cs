@@ -3,7 +3,6 @@ using Microsoft.VisualBasic.CompilerServices;
 using FinsTcp;
 using System;
 using System.Runtime.InteropServices;
-using System.Runtime.CompilerServices;
 using System.Windows.Forms;
 
 namespace TCP_CLIENT_VB2010
